@@ -176,7 +176,7 @@ public class saveData : MonoBehaviour
         sliderEffects.GetComponent<Slider>().value = volumeEffects;
         sliderMusic.GetComponent<Slider>().value = volumeMusic;
 
-        premierLancement = PlayerPrefs.GetInt("premier");
+        premierLancement = PlayerPrefs.GetInt("premier", 1);
 
         if (premierLancement == 1)
         {
