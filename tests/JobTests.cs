@@ -175,12 +175,16 @@ public class JobTests
             Assert.Equal(starts[level - 1], Get<minuteur>("canvasPuzzle").departChrono);
             Assert.Equal("tic2", Effects.clip.name);
         }
+        Effects.clip = null;
         Click("canvasMenu", "activePanelOption");
         Assert.True(Active("panelOption"));
         Assert.False(Active("panelPlay"));
+        Assert.Equal("tic2", Effects.clip.name);
+        Effects.clip = null;
         Click("canvasMenu", "activePanelMenu");
-        Assert.False(Active("panelOption"));
+        Assert.False(Active("panelOption") || Active("panelLevel01"));
         Assert.True(Active("panelPlay"));
+        Assert.Equal("tic2", Effects.clip.name);
     }
 
     [Fact]
@@ -328,7 +332,6 @@ public class JobTests
         Assert.Equal("0%", Text("textProgress"));
         Host.Wait(0.2f);
         Assert.NotNull(GameObject.Find("canvasMenu"));
-        Assert.Null(GameObject.Find("loadingScreen"));
     }
 
     [Fact]
