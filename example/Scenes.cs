@@ -156,8 +156,10 @@ public static class Scenes
         foreach (var script in Engine.objects.SelectMany(o => o.GetComponents()).OfType<MonoBehaviour>())
             foreach (var field in script.GetType().GetFields(fields))
             {
+                if (field.GetValue(script) != null || (!field.IsPublic && field.GetCustomAttribute<SerializeField>() == null))
+                    continue;
                 var target = GameObject.Find(field.Name);
-                if (target == null || field.GetValue(script) != null || (!field.IsPublic && field.GetCustomAttribute<SerializeField>() == null))
+                if (target == null)
                     continue;
                 if (field.FieldType == typeof(GameObject))
                     field.SetValue(script, target);

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's PlayerPrefs: values are kept in a plain text file, key=value one a
-// line, in the working directory, written at the end of each frame that changed them and when the program ends, so that the
-// next launch reads what the last one saved.
+// line, in the working directory, written at the end of each frame that changed them and when the
+// program ends, so that the next launch reads what the last one saved.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,12 +15,13 @@ namespace UnityEngine
         static Dictionary<string, string> values;
         static bool changed;
 
+        static PlayerPrefs() => AppDomain.CurrentDomain.ProcessExit += (sender, e) => Save();
+
         static Dictionary<string, string> Values()
         {
             if (values == null)
             {
                 values = new Dictionary<string, string>();
-                AppDomain.CurrentDomain.ProcessExit += (sender, e) => Save();
                 if (File.Exists(file))
                     foreach (var line in File.ReadAllLines(file).Where(l => l.Contains('=')))
                         values[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
