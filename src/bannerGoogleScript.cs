@@ -1,6 +1,6 @@
 /*
  * On start, builds an ad request that registers two test device entries, then loads a smart-size
- * banner anchored to the bottom of the screen.
+ * banner anchored to the bottom of the screen, which is destroyed with the object.
  */
 using GoogleMobileAds.Api;
 using UnityEngine;
@@ -27,7 +27,12 @@ public class bannerGoogleScript : MonoBehaviour
                 .AddTestDevice("YOUR_TEST_DEVICE_ID")  // My test device.
                 .Build();
 
-                BannerView bannerView = new BannerView(id, AdSize.SmartBanner, AdPosition.Bottom);
+                bannerView = new BannerView(id, AdSize.SmartBanner, AdPosition.Bottom);
                 bannerView.LoadAd(request);
         }
+
+    void OnDestroy()
+    {
+        bannerView.Destroy();
+    }
 }

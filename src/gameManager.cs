@@ -189,7 +189,7 @@ public class gameManager : MonoBehaviour
 
     /// <summary>
     /// Countdown for the current level in seconds. It can drop below zero because Update subtracts
-    /// deltaTime every frame, whatever its value.
+    /// deltaTime every frame outside the level transition, whatever its value.
     /// </summary>
     private float chrono;
     public bool reset;
@@ -464,10 +464,12 @@ public class gameManager : MonoBehaviour
             partyChronoInt = (int)partyChrono;
             chronGoPanelNoir.GetComponent<Text>().text = partyChronoInt.ToString();
         }
-        // The countdown keeps falling during the two-second level transition until lanceGame
-        // resets it, so a level solved with under two seconds left still reaches the game-over
-        // branch.
-        chrono -= Time.deltaTime;
+        // The countdown stands still during the two-second level transition, until lanceGame
+        // resets it, so a level solved with under two seconds left does not reach game over.
+        if (on)
+        {
+            chrono -= Time.deltaTime;
+        }
         chronoInnt = (int)chrono;
         chronoGo.GetComponent<Text>().text = chronoInnt.ToString();
 
@@ -654,7 +656,7 @@ public class gameManager : MonoBehaviour
     IEnumerator fermeCache()
     {
         // Waits one second after the solve before closing the cover, then hands over to lanceGame.
-        // The countdown keeps running during the wait.
+        // The countdown stands still during the wait.
         yield return new WaitForSeconds(1f);
         panelCacheNoir.GetComponent<Animator>().SetBool("pos1", true);
         StartCoroutine(lanceGame());

@@ -12,7 +12,6 @@ public class pubSimple : MonoBehaviour
     public void showAd()
     {
         Advertisement.Initialize("YOUR_GAME_ID", true);
-        canvasMenu.GetComponent<gameManagerPhoto>().life += 5;
         StartCoroutine(ShowAdWhenReady());
     }
 
@@ -23,5 +22,6 @@ public class pubSimple : MonoBehaviour
             yield return null;
         }
         Advertisement.Show();
+        canvasMenu.GetComponent<gameManagerPhoto>().life += 5;
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the two ad services (Unity Ads and Google Mobile Ads): no ad is fetched or shown;
-// each Show and LoadAd writes one line to standard output saying what it would show or load.
+// each Show, LoadAd and Destroy writes one line to standard output saying what it would do.
 using System;
 using System.Collections.Generic;
 
@@ -52,5 +52,7 @@ namespace GoogleMobileAds.Api
 
         public void LoadAd(AdRequest request) =>
             Console.WriteLine($"BannerView: ad loaded (unit {id}, size {size}, position {position}, test devices {string.Join(", ", request.testDevices)})");
+
+        public void Destroy() => Console.WriteLine($"BannerView: banner destroyed (unit {id})");
     }
 }

@@ -130,8 +130,11 @@ namespace UnityEngine
         internal static string pending;
         internal static AsyncOperation pendingOperation;
 
+        // Loads a scene in place of the current one, whose started scripts get OnDestroy first.
         public static void Load(string scene)
         {
+            foreach (var script in objects.SelectMany(o => o.GetComponents().OfType<MonoBehaviour>()).Where(s => s.started).ToList())
+                Call(script, "OnDestroy");
             objects = new List<GameObject>();
             routines = new List<Routine>();
             pending = null;

@@ -104,12 +104,20 @@ public class JobTests
         Assert.Equal(false, Param("panelCacheNoir", "pos1"));
         Host.Wait(0.6f);
         Assert.Equal(true, Param("panelCacheNoir", "pos1"));
-        Assert.Equal("83", Text("chronoGo"));
+        Assert.Equal("84", Text("chronoGo"));
         Host.Wait(1);
         Assert.Equal("86", Text("chronoGo"));
         Host.Wait(1);
         Assert.Equal(false, Param("panelCacheNoir", "pos1"));
         Assert.Equal("2", Text("scoreGo"));
+
+        // a level solved with under two seconds left is not lost during the transition
+        Load("nombres");
+        Host.Wait(88.5f);
+        TurnToOne(numberGameChecked);
+        Host.Wait(2.5f);
+        Assert.False(Active("gameOverTxt"));
+        Assert.Equal("86", Text("chronoGo"));
     }
 
     [Fact]
@@ -344,10 +352,11 @@ public class JobTests
     }
 
     [Fact]
-    public void BannerIsLoadedAtTheBottomWithTheTestDevices()
+    public void BannerIsLoadedAtTheBottomWithTheTestDevicesAndDestroyedWithTheScene()
     {
         var output = Output(() => Load("rotaPhoto"));
         Assert.Contains("BannerView: ad loaded (unit YOUR_AD_UNIT_ID, size SmartBanner, position Bottom, test devices SIMULATOR, YOUR_TEST_DEVICE_ID)", output);
+        Assert.Contains("BannerView: banner destroyed (unit YOUR_AD_UNIT_ID)", Output(() => Load("menu")));
     }
 
     [Fact]
