@@ -197,7 +197,7 @@ public class gameManager : MonoBehaviour
     /// Whole-second countdown for display. The cast truncates toward zero, so 0.7 s and -0.7 s both
     /// show 0.
     /// </summary>
-    private int chronoInnt;
+    private int chronoInt;
 
     //ligne A
     private int A11;
@@ -470,8 +470,8 @@ public class gameManager : MonoBehaviour
         {
             chrono -= Time.deltaTime;
         }
-        chronoInnt = (int)chrono;
-        chronoGo.GetComponent<Text>().text = chronoInnt.ToString();
+        chronoInt = (int)chrono;
+        chronoGo.GetComponent<Text>().text = chronoInt.ToString();
 
 
 
