@@ -15,7 +15,7 @@ public class musicAleatoire : MonoBehaviour
         audioSource.loop = false;
     }
 
-    private AudioClip GetRandomCLip()
+    private AudioClip GetRandomClip()
     {
         return clips[UnityEngine.Random.Range(0, clips.Length)];
     }
@@ -27,7 +27,7 @@ public class musicAleatoire : MonoBehaviour
         if(actif){
             if (!audioSource.isPlaying)
             {
-                audioSource.clip = GetRandomCLip();
+                audioSource.clip = GetRandomClip();
                 audioSource.Play();
             }
         }else{
